@@ -49,21 +49,6 @@ namespace OnvifServicesSoap.OnvifServiceReferencesSoap {
         }
         
         /// <remarks/>
-        public PausableSubscriptionManagerClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <remarks/>
-        public PausableSubscriptionManagerClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <remarks/>
-        public PausableSubscriptionManagerClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <remarks/>
         public PausableSubscriptionManagerClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
