@@ -25,6 +25,8 @@ namespace OnvifDevice {
         readonly string root;
         int lastId;
         readonly Dictionary<int, Subscription> subscriptions = new Dictionary<int, Subscription>();
+        readonly Dictionary<int, Queue<XElement>> pullPoints = new Dictionary<int, Queue<XElement>>();
+        readonly Dictionary<string, XElement> currentMessages = new Dictionary<string, XElement>();
 
         sealed class Subscription {
             public DateTime TerminationTime;
@@ -131,6 +133,37 @@ namespace OnvifDevice {
                     subscription.Paused = false;
                     return new XElement(N + "ResumeSubscriptionResponse");
                 }
+                case Bw + "NotificationConsumer/Notify":
+                    AtEvents(path);
+                    foreach (var message in body.Elements(N + "NotificationMessage")) {
+                        currentMessages[(string)message.Element(N + "Topic") ?? ""] = message.Element(N + "Message").Elements().First();
+                        foreach (var queue in pullPoints.Values) queue.Enqueue(message);
+                    }
+                    return null;
+                case Bw + "NotificationProducer/GetCurrentMessageRequest": {
+                    AtEvents(path);
+                    var topic = (string)body.Element(N + "Topic");
+                    if (!currentMessages.TryGetValue(topic ?? "", out var payload))
+                        throw new Fault(N + "NoCurrentMessageOnTopicFault", "no current message on topic " + topic);
+                    return new XElement(N + "GetCurrentMessageResponse", payload);
+                }
+                case Bw + "CreatePullPoint/CreatePullPointRequest":
+                    AtEvents(path);
+                    pullPoints[++lastId] = new Queue<XElement>();
+                    return new XElement(N + "CreatePullPointResponse", Reference(N + "PullPoint", "pullpoints"));
+                case Bw + "PullPoint/Notify": {
+                    var queue = pullPoints[Id(pullPoints, path, "pullpoints")];
+                    foreach (var message in body.Elements(N + "NotificationMessage")) queue.Enqueue(message);
+                    return null;
+                }
+                case Bw + "PullPoint/GetMessagesRequest": {
+                    var queue = pullPoints[Id(pullPoints, path, "pullpoints")];
+                    var count = Math.Min((int?)body.Element(N + "MaximumNumber") ?? queue.Count, queue.Count);
+                    return new XElement(N + "GetMessagesResponse", Enumerable.Range(0, count).Select(_ => queue.Dequeue()).ToList());
+                }
+                case Bw + "PullPoint/DestroyPullPointRequest":
+                    pullPoints.Remove(Id(pullPoints, path, "pullpoints"));
+                    return new XElement(N + "DestroyPullPointResponse");
                 default:
                     throw new Fault(null, $"no action {action} at {path}");
             }

@@ -1,10 +1,12 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Text;
 using System.Threading.Tasks;
+using System.Xml;
 using OnvifServicesSoap.OnvifServiceReferencesSoap;
 using Xunit;
 
@@ -35,6 +37,30 @@ namespace OnvifServicesSoap.Tests {
 
         PausableSubscriptionManagerClient Manager() =>
             new PausableSubscriptionManagerClient(Binding, new EndpointAddress(Subscribe().SubscriptionReference.Address));
+
+        static TopicExpressionType Topic(string path) => new TopicExpressionType {
+            Dialect = "http://docs.oasis-open.org/wsn/t-1/TopicExpression/Concrete", Any = new XmlNode[] { new XmlDocument().CreateTextNode(path) }
+        };
+
+        static Notify1 Notify(params (string Topic, string Value)[] messages) => new Notify1 {
+            Notify = new Notify { NotificationMessage = messages.Select(m => {
+                var payload = new XmlDocument().CreateElement("tt", "Message", "http://www.onvif.org/ver10/schema");
+                payload.SetAttribute("Value", m.Value);
+                return new NotificationMessageHolderType { Topic = Topic(m.Topic), Message = payload };
+            }).ToArray() }
+        };
+
+        GetCurrentMessageResponse GetCurrentMessage(string topic) => Open<NotificationProducer>(events).GetCurrentMessage(
+            new GetCurrentMessageRequest { GetCurrentMessage = new GetCurrentMessage { Topic = Topic(topic) } }).GetCurrentMessageResponse;
+
+        string CreatePullPoint() => Open<ICreatePullPoint>(events).CreatePullPoint(
+            new CreatePullPointRequest { CreatePullPoint = new CreatePullPoint() }).CreatePullPointResponse.PullPoint.Address;
+
+        static NotificationMessageHolderType[] GetMessages(PullPoint pullPoint, string maximumNumber) => pullPoint.GetMessages(
+            new GetMessagesRequest { GetMessages = new GetMessages { MaximumNumber = maximumNumber } }).GetMessagesResponse.NotificationMessage;
+
+        static DestroyPullPointResponse DestroyPullPoint(PullPoint pullPoint) =>
+            pullPoint.DestroyPullPoint(new DestroyPullPointRequest { DestroyPullPoint = new DestroyPullPoint() }).DestroyPullPointResponse;
 
         [Fact]
         public void Subscribe_ReturnsSubscriptionReferenceAndTimes() {
@@ -103,6 +129,34 @@ namespace OnvifServicesSoap.Tests {
             Assert.Throws<FaultException<ResumeFailedFaultType>>(() => manager.ResumeSubscription(new ResumeSubscription()));
             manager.PauseSubscription(new PauseSubscription());
             Assert.Throws<FaultException<PauseFailedFaultType>>(() => manager.PauseSubscription(new PauseSubscription()));
+        }
+
+        [Fact]
+        public void Notify_SetsTheCurrentMessageOfEachTopic() {
+            Open<NotificationConsumer>(events).Notify(Notify(("tns1:Device/Trigger/DigitalInput", "1"), ("tns1:VideoSource/MotionAlarm", "2")));
+            var payload = GetCurrentMessage("tns1:Device/Trigger/DigitalInput").Any;
+            Assert.Equal(("http://www.onvif.org/ver10/schema", "Message"), (payload.NamespaceURI, payload.LocalName));
+            Assert.Equal("1", payload.GetAttribute("Value"));
+        }
+
+        [Fact]
+        public void PullPoint_GivesNotifiedMessagesInOrderUpToMaximumNumber() {
+            var address = CreatePullPoint();
+            Assert.Matches(@"^http://127\.0\.0\.1:\d+/onvif/pullpoints/\d+$", address);
+            var pullPoint = Open<PullPoint>(address);
+            pullPoint.Notify(Notify(("tns1:A", "1"), ("tns1:A", "2"), ("tns1:B", "3")));
+            Assert.Equal(new[] { "1", "2" }, GetMessages(pullPoint, "2").Select(m => m.Message.GetAttribute("Value")));
+            var last = Assert.Single(GetMessages(pullPoint, null));
+            Assert.Equal(("tns1:B", "3"), (last.Topic.Any[0].Value, last.Message.GetAttribute("Value")));
+            Assert.NotNull(DestroyPullPoint(pullPoint));
+        }
+
+        [Fact]
+        public void EventRefusals_ComeAsTypedFaults() {
+            Assert.Throws<FaultException<NoCurrentMessageOnTopicFaultType>>(() => GetCurrentMessage("tns1:Device/Trigger/Relay"));
+            var pullPoint = Open<PullPoint>(CreatePullPoint());
+            DestroyPullPoint(pullPoint);
+            Assert.Throws<FaultException<ResourceUnknownFaultType>>(() => GetMessages(pullPoint, null));
         }
     }
 }
